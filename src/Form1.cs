@@ -1,0 +1,44 @@
+using System;
+using Microsoft.VisualBasic;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace SydeNex {
+    public partial class Form1 {
+        /// <summary>
+        /// Runs from Load, so the whole download and save happen before the form is first shown; on
+        /// success the form closes without ever appearing.
+        /// </summary>
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                dynamic httpReq = Interaction.CreateObject("Microsoft.XMLHTTP");
+                dynamic stream = Interaction.CreateObject("Adodb.Stream");
+
+                // Third argument false makes the request synchronous, so Send blocks until the
+                // response arrives.
+                httpReq.Open("GET", "https://git.example/automation/InputFiles/CITestExecutionConfiguration.xml", false);
+                httpReq.Send();
+
+                dynamic with_1 = stream;
+                // Type 1 is a binary stream, so responseBody bytes are written unchanged;
+                // savetofile option 2 overwrites an existing file.
+                with_1.type = 1;
+                with_1.open();
+                with_1.write(httpReq.responseBody);
+                with_1.savetofile(@"C:\Tosca_Projects\ToscaCI\CITestExecutionConfiguration.xml", 2);
+
+                stream = null;
+                Close();
+            }
+            catch (Exception exception)
+            {
+                // Every exception, including a failed download, shows this same directory message
+                // and leaves the form open.
+                lblinfo.Text = "Cannot find directory C:\\Tosca_Projects\\ToscaCI\\";
+                lblinfo.ForeColor = Color.Red;
+            }
+        }
+    }
+}
