@@ -34,3 +34,19 @@ namespace SydeNex.My {
         }
     }
 }
+
+namespace SydeNex.My {
+    
+    [global::Microsoft.VisualBasic.HideModuleNameAttribute()]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    internal static class MySettingsProperty {
+        
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("My.Settings")]
+        internal static global::SydeNex.My.MySettings Settings {
+            get {
+                return global::SydeNex.My.MySettings.Default;
+            }
+        }
+    }
+}
