@@ -20,6 +20,9 @@ namespace SydeNex {
                 // response arrives.
                 httpReq.Open("GET", "https://git.example/automation/InputFiles/CITestExecutionConfiguration.xml", false);
                 httpReq.Send();
+                // An error status still has a body (the server's error page): it must not be saved.
+                if (httpReq.status != 200)
+                    throw new Exception("Download failed with status " + httpReq.status);
 
                 dynamic with_1 = stream;
                 // Type 1 is a binary stream, so responseBody bytes are written unchanged;

@@ -12,6 +12,8 @@ namespace Stubs {
         private string method;
         private Uri url;
 
+        public int status { get; private set; }
+
         public byte[] responseBody { get; private set; }
 
         public void Open(string method, string url, bool async)
@@ -23,14 +25,19 @@ namespace Stubs {
                 this.url = new Uri(new Uri(server), this.url.PathAndQuery);
         }
 
-        // Synchronous; a failed request throws.
+        // Synchronous. An HTTP error status is an answer like any other: status and responseBody hold it.
+        // A request that gets no answer throws.
         public void Send()
         {
             WebRequest request = WebRequest.Create(url);
             request.Method = method;
-            using (WebResponse response = request.GetResponse())
+            WebResponse answer;
+            try { answer = request.GetResponse(); }
+            catch (WebException e) when (e.Response != null) { answer = e.Response; }
+            using (var response = (HttpWebResponse)answer)
             using (var body = new MemoryStream())
             {
+                status = (int)response.StatusCode;
                 response.GetResponseStream().CopyTo(body);
                 responseBody = body.ToArray();
             }

@@ -17,6 +17,7 @@ public class DownloadJobTests : IDisposable
     private readonly HttpListener server = new HttpListener();
     private readonly string serverUrl;
     private readonly string workFolder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+    private int status = 200;
 
     public DownloadJobTests()
     {
@@ -32,7 +33,10 @@ public class DownloadJobTests : IDisposable
             {
                 HttpListenerContext context = server.GetContext();
                 if (context.Request.Url.AbsolutePath == FilePath)
+                {
+                    context.Response.StatusCode = status;
                     context.Response.OutputStream.Write(served, 0, served.Length);
+                }
                 else
                     context.Response.StatusCode = 404;
                 context.Response.Close();
@@ -67,9 +71,15 @@ public class DownloadJobTests : IDisposable
         Assert.Equal(served, File.ReadAllBytes(Path.Combine(saveFolder, "CITestExecutionConfiguration.xml")));
     }
 
-    [Fact]
-    public void MissingSaveFolderLeavesTheFormOpenWithARedMessage()
+    [Theory]
+    [InlineData(false, 200)] // the save folder is missing
+    [InlineData(true, 404)]  // the server answers an error status, with a body
+    public void FailureLeavesTheFormOpenWithARedMessageAndWritesNoFile(bool saveFolderExists, int answer)
     {
+        string saveFolder = Path.Combine(workFolder, "C:", "Tosca_Projects", "ToscaCI");
+        if (saveFolderExists)
+            Directory.CreateDirectory(saveFolder);
+        status = answer;
         string testFolder = Directory.GetCurrentDirectory();
         Environment.SetEnvironmentVariable("GIT_SERVER", serverUrl);
         Directory.SetCurrentDirectory(workFolder);
@@ -83,6 +93,7 @@ public class DownloadJobTests : IDisposable
                 Assert.Equal(@"Cannot find directory C:\Tosca_Projects\ToscaCI\", label.Text);
                 Assert.Equal(Color.Red, label.ForeColor);
             }
+            Assert.False(File.Exists(Path.Combine(saveFolder, "CITestExecutionConfiguration.xml")));
         }
         finally
         {
