@@ -31,6 +31,7 @@ namespace SydeNex {
                 with_1.open();
                 with_1.write(httpReq.responseBody);
                 with_1.savetofile(@"C:\Tosca_Projects\ToscaCI\CITestExecutionConfiguration.xml", 2);
+                with_1.close();
 
                 stream = null;
                 Close();

@@ -25,5 +25,10 @@ namespace Stubs {
         {
             File.WriteAllBytes(path, buffer.ToArray());
         }
+
+        public void close()
+        {
+            buffer.Dispose();
+        }
     }
 }
