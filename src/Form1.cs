@@ -24,14 +24,13 @@ namespace SydeNex {
                 if (httpReq.status != 200)
                     throw new Exception("Download failed with status " + httpReq.status);
 
-                dynamic with_1 = stream;
                 // Type 1 is a binary stream, so responseBody bytes are written unchanged;
                 // savetofile option 2 overwrites an existing file.
-                with_1.type = 1;
-                with_1.open();
-                with_1.write(httpReq.responseBody);
-                with_1.savetofile(@"C:\Tosca_Projects\ToscaCI\CITestExecutionConfiguration.xml", 2);
-                with_1.close();
+                stream.type = 1;
+                stream.open();
+                stream.write(httpReq.responseBody);
+                stream.savetofile(@"C:\Tosca_Projects\ToscaCI\CITestExecutionConfiguration.xml", 2);
+                stream.close();
 
                 stream = null;
                 Close();
