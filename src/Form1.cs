@@ -35,7 +35,7 @@ namespace SydeNex {
                 stream = null;
                 Close();
             }
-            catch (Exception exception)
+            catch (Exception)
             {
                 // Every exception, including a failed download, shows this same directory message
                 // and leaves the form open.
